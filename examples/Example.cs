@@ -18,8 +18,8 @@ namespace Example
 
 		public static void Main()
 		{
-			Console.WriteLine(typeof(Line).GetProperty("Style").GetCustomAttribute<XamiOSEnumNameAttribute>().Value);
-			Console.WriteLine(typeof(Line).GetMethod("SetPoints").GetParameters()[0].GetCustomAttribute<ObjCUseCArrayAttribute>().Name);
+			Console.WriteLine("Style: " + typeof(Line).GetProperty("Style").GetCustomAttribute<XamiOSEnumNameAttribute>().Value);
+			Console.WriteLine("points: " + typeof(Line).GetMethod("SetPoints").GetParameters()[0].GetCustomAttribute<ObjCUseCArrayAttribute>().Name);
 		}
 	}
 }
